@@ -29,13 +29,13 @@ public class Timer : MonoBehaviour {
 
 	void CountDown() {
 		// CurrentLevel is read as one-based: level 1 uses timePerLevel[0]. A missing key defaults
-		// to 0 and indexes -1.
-		GameStartTime = Mathf.Abs (Time.timeSinceLevelLoad - Constants.timePerLevel [PlayerPrefs.GetInt ("CurrentLevel", 0)-1]);
+		// to level 1.
+		GameStartTime = Mathf.Abs (Time.timeSinceLevelLoad - Constants.timePerLevel [PlayerPrefs.GetInt ("CurrentLevel", 1)-1]);
 		
 		minutes = Mathf.Floor(GameStartTime / 60);
-		seconds = GameStartTime % 60;
+		seconds = Mathf.Floor (GameStartTime % 60);
 		// Example: 75.25 seconds left shows 01:15:25.
-		fraction = (GameStartTime * 100) % 100;
+		fraction = Mathf.Floor ((GameStartTime * 100) % 100);
 		
 		string time = string.Format ("{0:00}:{1:00}:{2:00}", minutes,seconds,fraction);
 		
