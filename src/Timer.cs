@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Timer : MonoBehaviour {
 	
-	private float GameStartTime;
+	private float timeLeft;
 	float minutes;
 	float seconds;
 	float fraction;
@@ -19,7 +19,7 @@ public class Timer : MonoBehaviour {
 			CountDown ();
 			 
 			// Under one second left, Player gets GameOver and the label is pinned to zero.
-			if (GameStartTime < 1) {
+			if (timeLeft < 1) {
 				GameObject.FindGameObjectWithTag ("Player").gameObject.SendMessage ("GameOver");
 				string time = string.Format ("{0:00}:{1:00}:{2:00}", 0,0,0);
 				timerLabel.GetComponent<UILabel> ().text = time;
@@ -30,12 +30,12 @@ public class Timer : MonoBehaviour {
 	void CountDown() {
 		// CurrentLevel is read as one-based: level 1 uses timePerLevel[0]. A missing key defaults
 		// to level 1.
-		GameStartTime = Mathf.Abs (Time.timeSinceLevelLoad - Constants.timePerLevel [PlayerPrefs.GetInt ("CurrentLevel", 1)-1]);
+		timeLeft = Mathf.Abs (Time.timeSinceLevelLoad - Constants.timePerLevel [PlayerPrefs.GetInt ("CurrentLevel", 1)-1]);
 		
-		minutes = Mathf.Floor(GameStartTime / 60);
-		seconds = Mathf.Floor (GameStartTime % 60);
+		minutes = Mathf.Floor(timeLeft / 60);
+		seconds = Mathf.Floor (timeLeft % 60);
 		// Example: 75.25 seconds left shows 01:15:25.
-		fraction = Mathf.Floor ((GameStartTime * 100) % 100);
+		fraction = Mathf.Floor ((timeLeft * 100) % 100);
 		
 		string time = string.Format ("{0:00}:{1:00}:{2:00}", minutes,seconds,fraction);
 		
